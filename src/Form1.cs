@@ -542,6 +542,7 @@ namespace ClipBoardManager
             listView1.ListViewItemSorter = new ListViewComparer(1, order);
             listView1.ListViewItemSorter = new ListViewComparer(2, order);
             listView1.Columns[3].Text = "Copié le/à : " + "↓";
+            SortingColumn = listView1.Columns[3];
             listView1.ListViewItemSorter = new ListViewComparer(3, SortOrder.Descending);
             listView1.Sort();
             timer1.Start();
@@ -582,6 +583,7 @@ namespace ClipBoardManager
                         if (contain3 == "[STOP] Opération annulée !")
                         {
                             ClassDonnees.LastTentative = "";
+                            timer1.Start();
                             return;
                         }
                         if(contain3 == "[ERREUR] Erreur fatale")
@@ -593,6 +595,7 @@ namespace ClipBoardManager
                             ClassDonnees.TEMPmessage = "Une erreur incontournable est survenue";
                             ClassDonnees.TEMPCodeErr = "-01";
                             frmerr.Show();
+                            timer1.Start();
                             return;
                         }
 
@@ -688,6 +691,7 @@ namespace ClipBoardManager
                     ClassDonnees.TEMPmessage = ex2.Message;
                     ClassDonnees.TEMPCodeErr = ex2.HResult.ToString();
                     frmerr.Show();
+                    timer1.Start();
                     return;
                 }
                 FrmNotif2 frm = new FrmNotif2();
@@ -811,7 +815,7 @@ namespace ClipBoardManager
                         return;
                     }
                 }
-                Clipboard.SetFileDropList(paths);
+                Clipboard.SetDataObject(new DataObject(DataFormats.FileDrop, new string[] { paths[0] }));
             }
             if (listView1.SelectedItems[0].Text == "Image")
             {
@@ -953,6 +957,7 @@ namespace ClipBoardManager
                     if (contain3 == "[STOP] Opération annulée !")
                     {
                         ClassDonnees.LastTentative = "";
+                        timer1.Start();
                         return;
                     }
                     if (contain3 == "[ERREUR] Erreur fatale")
@@ -964,6 +969,7 @@ namespace ClipBoardManager
                         ClassDonnees.TEMPmessage = "Une erreur incontournable est survenue";
                         ClassDonnees.TEMPCodeErr = "-01";
                         frmerr.Show();
+                        timer1.Start();
                         return;
                     }
 
@@ -1059,6 +1065,7 @@ namespace ClipBoardManager
                 ClassDonnees.TEMPmessage = ex2.Message;
                 ClassDonnees.TEMPCodeErr = ex2.HResult.ToString();
                 frmerr.Show();
+                timer1.Start();
                 return;
             }
             FrmNotif2 frm = new FrmNotif2();
@@ -1306,6 +1313,7 @@ namespace ClipBoardManager
                 listView1.ListViewItemSorter = new ListViewComparer(3, order);
                 listView1.Sort();
             }
+            SortingColumn = null;
             listView1.ListViewItemSorter = new ListViewComparer(3, SortOrder.Ascending);
             listView1.Sort();
         }
@@ -1345,7 +1353,7 @@ namespace ClipBoardManager
                     return;
                 }
             }
-            Clipboard.SetFileDropList(paths);
+            Clipboard.SetDataObject(new DataObject(DataFormats.FileDrop, new string[] { paths[0] }));
 
             notifyIcon1.BalloonTipIcon = ToolTipIcon.Info;
             notifyIcon1.BalloonTipTitle = "Elément copié";
