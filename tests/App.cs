@@ -1,0 +1,106 @@
+using System;
+using System.Diagnostics;
+using System.Reflection;
+using System.Windows.Forms;
+using ClipBoardManager;
+using ClipBoardManager.Properties;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Drives the program's own forms: creates them as Program does, reaches their controls and
+/// handlers by name, and answers their modal dialogs.
+/// </summary>
+static class App
+{
+    const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+    /// <summary>Saves the three settings that Form1_Load reads, as a former run would have.</summary>
+    public static void Saved(string chem = "", string mdp = "", bool openAuto = false)
+    {
+        Settings.Default.Chem = chem;
+        Settings.Default.MDP = mdp;
+        Settings.Default.OpenAUTO = openAuto;
+        Settings.Default.Save();
+    }
+
+    /// <summary>Starts the program's main window as Program does.</summary>
+    public static Form1 Start()
+    {
+        Settings.Default.Reload();
+        Form1 form = new Form1();
+        form.Show();
+        return form;
+    }
+
+    public static T Get<T>(object form, string name)
+    {
+        return (T)form.GetType().GetField(name, Members).GetValue(form);
+    }
+
+    public static void Call(object form, string handler, EventArgs e = null)
+    {
+        form.GetType().GetMethod(handler, Members).Invoke(form, new object[] { null, e ?? EventArgs.Empty });
+    }
+
+    public static ListView List(Form1 form)
+    {
+        return Get<ListView>(form, "listView1");
+    }
+
+    /// <summary>Puts text on the X clipboard from another program, as a user copying elsewhere.</summary>
+    public static void CopyElsewhere(string text)
+    {
+        Process xsel = Process.Start(new ProcessStartInfo("xsel", "--clipboard --input") { RedirectStandardInput = true, UseShellExecute = false });
+        xsel.StandardInput.Write(text);
+        xsel.StandardInput.Close();
+        xsel.WaitForExit();
+    }
+
+    /// <summary>
+    /// Answers the next dialogs of type T that the program opens, one answer each in turn, from
+    /// a timer that runs in the dialog's own modal loop.
+    /// </summary>
+    public static void Answer<T>(params Action<T>[] answers) where T : Form
+    {
+        Timer timer = new Timer { Interval = 100 };
+        T last = null;
+        int next = 0;
+        timer.Tick += (s, e) =>
+        {
+            T dialog = OpenForm<T>();
+            if (dialog != null && dialog != last)
+            {
+                last = dialog;
+                answers[next++](dialog);
+                if (next == answers.Length)
+                {
+                    timer.Dispose();
+                }
+            }
+        };
+        timer.Start();
+    }
+
+    /// <summary>Closes every form that the test left open.</summary>
+    public static void CloseAll()
+    {
+        for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
+        {
+            Application.OpenForms[i].Dispose();
+        }
+    }
+
+    public static T OpenForm<T>() where T : Form
+    {
+        foreach (Form open in Application.OpenForms)
+        {
+            if (open is T found && found.Visible)
+            {
+                return found;
+            }
+        }
+        return null;
+    }
+}
