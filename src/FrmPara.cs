@@ -20,6 +20,7 @@ namespace ClipBoardManager
         internal CheckBox CHECKauto;
         internal Button ButtonOK;
         internal Button ButtonAnul;
+        internal Button ButtonSignaler;
         private IContainer components = null;
 
         public FrmPara()
@@ -49,6 +50,11 @@ namespace ClipBoardManager
             DialogResult = DialogResult.OK;
         }
 
+        private void ButtonSignaler_Click(object sender, EventArgs e)
+        {
+            new FrmSignalPB().ShowDialog();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -67,6 +73,7 @@ namespace ClipBoardManager
             this.CHECKauto = new CheckBox();
             this.ButtonOK = new Button();
             this.ButtonAnul = new Button();
+            this.ButtonSignaler = new Button();
             this.SuspendLayout();
             // 
             // label1
@@ -134,6 +141,17 @@ namespace ClipBoardManager
             this.ButtonAnul.Text = "Annuler";
             this.ButtonAnul.UseVisualStyleBackColor = true;
             // 
+            // ButtonSignaler
+            // 
+            this.ButtonSignaler.Font = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonSignaler.Location = new Point(12, 144);
+            this.ButtonSignaler.Name = "ButtonSignaler";
+            this.ButtonSignaler.Size = new Size(140, 28);
+            this.ButtonSignaler.TabIndex = 7;
+            this.ButtonSignaler.Text = "Signaler un problème";
+            this.ButtonSignaler.UseVisualStyleBackColor = true;
+            this.ButtonSignaler.Click += new EventHandler(this.ButtonSignaler_Click);
+            // 
             // FrmPara
             // 
             this.AcceptButton = this.ButtonOK;
@@ -149,6 +167,7 @@ namespace ClipBoardManager
             this.Controls.Add(this.CHECKauto);
             this.Controls.Add(this.ButtonOK);
             this.Controls.Add(this.ButtonAnul);
+            this.Controls.Add(this.ButtonSignaler);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;

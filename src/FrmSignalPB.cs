@@ -175,6 +175,11 @@ namespace ClipBoardManager
             }
         }
 
+        private void ButtonAnul_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         private void button1_Click(object sender, EventArgs e)
         {
             // Step 1 has no previous step, so the back button is disabled on return to it.
@@ -285,7 +290,7 @@ namespace ClipBoardManager
                     mess.Body += "Non autorisé";
                 }
 
-                SmtpClient sc = new SmtpClient("smtp.free.fr");
+                SmtpClient sc = new SmtpClient();
                 sc.Credentials = new NetworkCredential("<SMTP_USERNAME>", "<SMTP_PASSWORD>");
                 sc.EnableSsl = true;
 
@@ -455,6 +460,7 @@ namespace ClipBoardManager
             this.ButtonAnul.TabIndex = 38;
             this.ButtonAnul.Text = "Annuler";
             this.ButtonAnul.UseVisualStyleBackColor = true;
+            this.ButtonAnul.Click += new EventHandler(this.ButtonAnul_Click);
             // 
             // ButtonMAJ
             // 
