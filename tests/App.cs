@@ -16,6 +16,13 @@ static class App
 {
     const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
+    static App()
+    {
+        // A failure in a handler or an answer then ends the dialog's loop and fails the test,
+        // where Mono would otherwise open its exception dialog and wait.
+        Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+    }
+
     /// <summary>Saves the three settings that Form1_Load reads, as a former run would have.</summary>
     public static void Saved(string chem = "", string mdp = "", bool openAuto = false)
     {
@@ -92,11 +99,12 @@ static class App
         }
     }
 
+    /// <summary>The newest visible form of type T, or null.</summary>
     public static T OpenForm<T>() where T : Form
     {
-        foreach (Form open in Application.OpenForms)
+        for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
         {
-            if (open is T found && found.Visible)
+            if (Application.OpenForms[i] is T found && found.Visible)
             {
                 return found;
             }
