@@ -57,6 +57,7 @@ public class FrmSignalPBTests : IDisposable
     public void ReportIsMailedFromTheSettingsDialog()
     {
         string category = "Catégorie " + Guid.NewGuid();
+        App.Saved();
         Form1 form = App.Start();
         App.Answer<FrmPara>(para => { para.ButtonSignaler.PerformClick(); para.ButtonAnul.PerformClick(); });
         App.Answer<FrmSignalPB>(wizard => Send(wizard, category, true, "Rapport chargé", "Tapé aussi"));
