@@ -10,36 +10,36 @@ namespace ClipBoardManager
     /// </summary>
     class ListViewComparer : IComparer
     {
-        private int ColumnNumber;
-        private SortOrder SortOrder;
+        private int Column;
+        private SortOrder Order;
 
-        public ListViewComparer(int column_number, SortOrder sort_order)
+        public ListViewComparer(int column, SortOrder order)
         {
-            ColumnNumber = column_number;
-            SortOrder = sort_order;
+            Column = column;
+            Order = order;
         }
 
         public int Compare(object x, object y)
         {
-            if (SortOrder == SortOrder.None)
+            if (Order == SortOrder.None)
             {
                 return 0;
             }
-            string string_x = ((ListViewItem)x).SubItems[ColumnNumber].Text;
-            string string_y = ((ListViewItem)y).SubItems[ColumnNumber].Text;
+            string textX = ((ListViewItem)x).SubItems[Column].Text;
+            string textY = ((ListViewItem)y).SubItems[Column].Text;
 
             int result;
-            DateTime date_x, date_y;
-            if (DateTime.TryParse(string_x, out date_x) && DateTime.TryParse(string_y, out date_y))
+            DateTime dateX, dateY;
+            if (DateTime.TryParse(textX, out dateX) && DateTime.TryParse(textY, out dateY))
             {
-                result = DateTime.Compare(date_x, date_y);
+                result = DateTime.Compare(dateX, dateY);
             }
             else
             {
-                result = String.Compare(string_x, string_y);
+                result = String.Compare(textX, textY);
             }
 
-            if (SortOrder == SortOrder.Descending)
+            if (Order == SortOrder.Descending)
             {
                 return -result;
             }
