@@ -37,6 +37,7 @@ if [ -f "$build/ClipBoardManager.exe" ]; then
     # The program keeps its settings by the path it runs from, so the copy's path does not change.
     program="${XDG_CACHE_HOME:-$HOME/.cache}/clipboardmanager-standins"
     rm -rf "$program"
+    mkdir -p "$(dirname "$program")"
     cp -r "$build" "$program"
     export STANDIN_PROGRAM="$program/ClipBoardManager.exe"
     sed -i -e "s|<network host=\"[^\"]*\"|<network host=\"localhost\" port=\"$smtp_port\"|" \
