@@ -16,6 +16,8 @@ namespace ClipBoardManager
         public Form1()
         {
             InitializeComponent();
+            // Mono gives every TextBox its own context menu, which would hide contextMenuStrip2.
+            TBtxt.ContextMenu = null;
         }
 
         string mode = "";
@@ -1505,7 +1507,9 @@ namespace ClipBoardManager
                     }
                     //L'élément du groupe devient "(aucun)"
                     listView1.Groups.RemoveAt(ClassDonnees.TEMPGrpeTXTdel);
+                    mode = "selection";
                     CBgrpe.Items.RemoveAt(ClassDonnees.TEMPGrpeTXTdel);
+                    mode = "";
                     CBgrpeR.Items.RemoveAt(ClassDonnees.TEMPGrpeTXTdel);
                 }
             }
