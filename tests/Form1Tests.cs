@@ -243,7 +243,6 @@ public class Form1Tests : IDisposable
         Assert.Equal("Perso", Row(form, "élément").SubItems[2].Text);
         Assert.Same(App.List(form).Groups[0], Row(form, "élément").Group);
 
-        Row(form, "élément").Selected = false;
         App.Answer<FrmDelGrpe>(dialog => dialog.ButtonAnul.PerformClick());
         App.Call(form, "ToolStripButton1_Click");
         Assert.Single(App.List(form).Groups);
@@ -254,6 +253,23 @@ public class Form1Tests : IDisposable
         Assert.Null(Row(form, "élément").Group);
         Assert.Equal(new object[] { "(aucun)" }, groups.Items.Cast<object>());
         Assert.Equal(new object[] { "(aucun)" }, searchGroups.Items.Cast<object>());
+    }
+
+    [Fact]
+    public void DetailsPanelEditsTheRowAndShowsItFullScreen()
+    {
+        Form1 form = App.Start();
+        TextBox content = App.Get<TextBox>(form, "TBtxt");
+        Copy(form, "avant");
+        Row(form, "avant").Selected = true;
+        Assert.Equal("avant", content.Text);
+        content.Text = "après";
+        Assert.Equal("après", App.List(form).Items[0].SubItems[1].Text);
+
+        App.Call(form, "voirEnPleinÉcranToolStripMenuItem_Click");
+        Assert.Equal(Point.Empty, content.Location);
+        App.Call(form, "TBtxt_KeyDown", new KeyEventArgs(Keys.Escape));
+        Assert.True(App.Get<Panel>(form, "panel1").Bounds.Contains(content.Bounds));
     }
 
     [Fact]
