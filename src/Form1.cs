@@ -586,7 +586,7 @@ namespace ClipBoardManager
                         {
                             ClassDonnees.LastTentative = "";
                             timer1.Start();
-                            return;
+                            goto Surveillance;
                         }
                         if(contain3 == "[ERREUR] Erreur fatale")
                         {
@@ -598,7 +598,7 @@ namespace ClipBoardManager
                             ClassDonnees.TEMPCodeErr = "-01";
                             frmerr.Show();
                             timer1.Start();
-                            return;
+                            goto Surveillance;
                         }
 
                     }
@@ -694,13 +694,14 @@ namespace ClipBoardManager
                     ClassDonnees.TEMPCodeErr = ex2.HResult.ToString();
                     frmerr.Show();
                     timer1.Start();
-                    return;
+                    goto Surveillance;
                 }
                 FrmNotif2 frm = new FrmNotif2();
                 frm.Show();
                 ClassDonnees.LastTentative = "";
                 #endregion
             }
+            Surveillance:
             show = false;
             #region MyRegion
             Date = DateTime.Now.ToString();

@@ -185,6 +185,9 @@ public class Form1Tests : IDisposable
         Assert.Empty(App.List(form).Items);
         Assert.Null(App.OpenForm<FrmNotif2>());
         Assert.True(App.Get<Timer>(form, "timer1").Enabled);
+        // What the clipboard held at the start stays out of the list, as on a start without a list.
+        App.Call(form, "timer1_Tick");
+        Assert.Empty(App.List(form).Items);
         App.CloseAll();
 
         App.Answer<FrmMDP>(dialog => { dialog.textBox1.Text = "secret"; dialog.ButtonOK.PerformClick(); });
