@@ -607,7 +607,7 @@ namespace ClipBoardManager
                     string delms1 = "(*1*)";
                     string delms2 = "(*2*)";
                     //Eclate la chaîne suivant delgrpe dans un tableau de string "Words"
-                    string[] Words = contain3.ToString().Split(new string[] { delgrpe }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] Words = contain3.ToString().Split(new string[] { delgrpe }, StringSplitOptions.None);
                     //Boucler pour display la chaîne éclatée lors du chargement.
                     listView1.Items.Clear();
                     listView1.Groups.Clear();
@@ -982,7 +982,7 @@ namespace ClipBoardManager
                 string delms1 = "(*1*)";
                 string delms2 = "(*2*)";
                 //Eclate la chaîne suivant delgrpe dans un tableau de string "Words"
-                string[] Words = contain3.ToString().Split(new string[] { delgrpe }, StringSplitOptions.RemoveEmptyEntries);
+                string[] Words = contain3.ToString().Split(new string[] { delgrpe }, StringSplitOptions.None);
                 //Boucler pour display la chaîne éclatée lors du chargement.
                 listView1.Items.Clear();
                 listView1.Groups.Clear();

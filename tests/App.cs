@@ -90,6 +90,31 @@ static class App
         timer.Start();
     }
 
+    /// <summary>
+    /// Picks a file in the next showing of a file dialog, as a user typing its folder, then its
+    /// name, and opening each. The fields are those of Mono's own dialog, the host here.
+    /// </summary>
+    public static void Choose(FileDialog files, string path)
+    {
+        Form shown = (Form)typeof(FileDialog).GetField("form", Members).GetValue(files);
+        ComboBox name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Members).GetValue(files);
+        Button open = (Button)typeof(FileDialog).GetField("openSaveButton", Members).GetValue(files);
+        Timer timer = new Timer { Interval = 100 };
+        timer.Tick += (s, e) =>
+        {
+            if (shown.Visible)
+            {
+                timer.Dispose();
+                foreach (string typed in new[] { System.IO.Path.GetDirectoryName(path), path })
+                {
+                    name.Text = typed;
+                    open.PerformClick();
+                }
+            }
+        };
+        timer.Start();
+    }
+
     /// <summary>Closes every form that the test left open.</summary>
     public static void CloseAll()
     {

@@ -196,6 +196,34 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
+    public void OuvrirKeepsEveryGroupAndACancelKeepsWatching()
+    {
+        string path = Path.Combine(folder, "groupes.listCBM");
+        App.Saved(path, "secret");
+        Form1 form = App.Start();
+        AddGroup(form, "Travail");
+        AddGroup(form, "Perso");
+        App.Call(form, "sauvergarderLaListeToolStripMenuItem_Click");
+        App.CloseAll();
+
+        App.Saved(path, "autre");
+        form = App.Start();
+        OpenFileDialog files = App.Get<OpenFileDialog>(form, "openFileDialog1");
+        App.Choose(files, path);
+        App.Answer<FrmMDP>(dialog => dialog.ButtonAnul.PerformClick());
+        App.Call(form, "ouvrirUneListeToolStripMenuItem_Click");
+        Assert.True(App.Get<Timer>(form, "timer1").Enabled);
+        Assert.Null(App.OpenForm<FrmNotif2>());
+
+        App.Choose(files, path);
+        App.Answer<FrmMDP>(dialog => { dialog.textBox1.Text = "secret"; dialog.ButtonOK.PerformClick(); });
+        App.Call(form, "ouvrirUneListeToolStripMenuItem_Click");
+        Assert.NotNull(App.OpenForm<FrmNotif2>());
+        Assert.Equal(new[] { "Travail", "Perso" }, App.List(form).Groups.Cast<ListViewGroup>().Select(group => group.Header));
+        Assert.Equal(new object[] { "Travail", "Perso", "(aucun)" }, App.Get<ComboBox>(form, "CBgrpe").Items.Cast<object>());
+    }
+
+    [Fact]
     public void ColumnsSortAndAnnulerTriageRestoresDateOrder()
     {
         Form1 form = App.Start();
