@@ -112,6 +112,10 @@ namespace ClipBoardManager
                         }
                         int start = get3.IndexOf(s1);
                         int end = get3.IndexOf(s2);
+                        if (start < 0 || end < start)
+                        {
+                            continue;
+                        }
 
 
                         string final = get3.Substring(start, end - start);
@@ -749,6 +753,10 @@ namespace ClipBoardManager
                         }
                         int start = get3.IndexOf(s1);
                         int end = get3.IndexOf(s2);
+                        if (start < 0 || end < start)
+                        {
+                            continue;
+                        }
 
 
                         string final = get3.Substring(start, end - start);

@@ -71,7 +71,21 @@ public class Form1Tests : IDisposable
     [Fact]
     public void FileListFolderAndImageFragmentBecomeItems()
     {
-        Form1 form = App.Start();
+        // An image whose formats hold no <img> tag, on the clipboard at the start, opens no error box.
+        DataObject untagged = new DataObject();
+        untagged.SetData(DataFormats.Bitmap, new Bitmap(4, 4));
+        untagged.SetData(DataFormats.Html, "<p>sans balise</p>");
+        Clipboard.SetDataObject(untagged);
+        Form1 form;
+        int boxes = 0;
+        using (Timer closer = new Timer { Interval = 100 })
+        {
+            closer.Tick += (s, e) => { Form box = App.OpenForm<Form>(); if (box.GetType().Name == "MessageBoxForm") { boxes++; box.Close(); } };
+            closer.Start();
+            form = App.Start();
+        }
+        Assert.Equal(0, boxes);
+
         string file = Path.Combine(folder, "rapport.txt");
         File.WriteAllText(file, "x");
         Clipboard.SetDataObject(new DataObject(DataFormats.FileDrop, new[] { file }));
