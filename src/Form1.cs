@@ -1758,6 +1758,10 @@ namespace ClipBoardManager
 
         private void contextMenuStrip1_Opening(object sender, CancelEventArgs e)
         {
+            if (listView1.SelectedItems.Count == 0)
+            {
+                e.Cancel = true;
+            }
             if (listView1.SelectedItems.Count == 1)
             {
                 copierSousFormeDeFichierdossierToolStripMenuItem.Enabled = true;

@@ -117,8 +117,15 @@ public class Form1Tests : IDisposable
         Clipboard.SetDataObject(new DataObject(DataFormats.FileDrop, new[] { file }));
         App.Call(form, "timer1_Tick");
         Copy(form, "dernier");
+        // With no row selected, the list's menu stays shut; with one, it opens.
+        ContextMenuStrip menu = App.Get<ContextMenuStrip>(form, "contextMenuStrip1");
+        menu.Show(App.List(form), Point.Empty);
+        Assert.False(menu.Visible);
 
         Row(form, "à recopier").Selected = true;
+        menu.Show(App.List(form), Point.Empty);
+        Assert.True(menu.Visible);
+        menu.Close();
         App.Call(form, "listView1_ItemActivate");
         Assert.Equal("à recopier", Clipboard.GetText());
 
