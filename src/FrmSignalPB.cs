@@ -193,7 +193,7 @@ namespace ClipBoardManager
             else if (panel3.Visible == true)
             {
                 panel1.Visible = true;
-                panel6.Visible = false;
+                panel3.Visible = false;
                 Label12.Text = "Étapes : 2/3 > Conditions de réalisations de l'erreur";
                 ButtonMAJ.Text = "Suivant >";
             }
@@ -295,7 +295,7 @@ namespace ClipBoardManager
                 sc.EnableSsl = true;
 
                 this.Invoke(new Action(() => label20.Text = "Envoie en cours ..."));
-                sc.Send(mess);
+                using (mess) using (sc) sc.Send(mess);
 
                 this.Invoke(new Action(() => label20.Text = "Envoie términé"));
                 this.Invoke(new Action(() => progressBar1.Style = ProgressBarStyle.Blocks));
