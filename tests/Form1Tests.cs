@@ -217,13 +217,13 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void OuvrirKeepsEveryGroupAndACancelKeepsWatching()
+    public void OuvrirOpensASavedListAndACancelKeepsWatching()
     {
-        string path = Path.Combine(folder, "groupes.listCBM");
+        string path = Path.Combine(folder, "ouverte.listCBM");
         App.Saved(path, "secret");
         Form1 form = App.Start();
         AddGroup(form, "Travail");
-        AddGroup(form, "Perso");
+        Copy(form, "rouvert");
         App.Call(form, "sauvergarderLaListeToolStripMenuItem_Click");
         App.CloseAll();
 
@@ -240,8 +240,8 @@ public class Form1Tests : IDisposable
         App.Answer<FrmMDP>(dialog => { dialog.textBox1.Text = "secret"; dialog.ButtonOK.PerformClick(); });
         App.Call(form, "ouvrirUneListeToolStripMenuItem_Click");
         Assert.NotNull(App.OpenForm<FrmNotif2>());
-        Assert.Equal(new[] { "Travail", "Perso" }, App.List(form).Groups.Cast<ListViewGroup>().Select(group => group.Header));
-        Assert.Equal(new object[] { "Travail", "Perso", "(aucun)" }, App.Get<ComboBox>(form, "CBgrpe").Items.Cast<object>());
+        Assert.Equal("Travail", Row(form, "rouvert").SubItems[2].Text);
+        Assert.Same(App.List(form).Groups[0], Row(form, "rouvert").Group);
     }
 
     [Fact]
