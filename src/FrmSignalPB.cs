@@ -34,7 +34,7 @@ namespace ClipBoardManager
         internal PictureBox pictureBox3;
         internal PictureBox pictureBox2;
         internal CheckBox infosyst;
-        internal TextBox m;
+        internal TextBox TBcommentaire;
         internal Label Label9;
         private Label label1;
         private Panel panel3;
@@ -83,7 +83,7 @@ namespace ClipBoardManager
         /// Set to 1 by DoWork when the user asks to retry. Read and reset by
         /// BWsend_RunWorkerCompleted.
         /// </summary>
-        private int code_temp = 0;
+        private int relance = 0;
         private IContainer components = null;
 
         public FrmSignalPB()
@@ -123,7 +123,7 @@ namespace ClipBoardManager
                 // typed into.
                 if(textBox2.Text == "" || comboBox1.Text == "")
                 {
-                    _ = MessageBox.Show("Veuillez donner la catégorie de l'erreur ainsi que son importance.", "Champs vides", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Veuillez donner la catégorie de l'erreur ainsi que son importance.", "Champs vides", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
                 else
@@ -137,9 +137,9 @@ namespace ClipBoardManager
             // Comment l'utilisateur a fait?
             else if(panel1.Visible == true)
             {
-                if (m.Text == "")
+                if (TBcommentaire.Text == "")
                 {
-                    _ = MessageBox.Show("Veuillez nous dire comment l'erreur s'est produite.", "Champs vide", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Veuillez nous dire comment l'erreur s'est produite.", "Champs vide", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
                 else
@@ -156,7 +156,7 @@ namespace ClipBoardManager
                 // enough.
                 if(textBox1.Text == "" && textBox3.Text == "")
                 {
-                    _ = MessageBox.Show("Veuillez donner un rapport d'erreur OU nous dire ce que l'erreur à engendrée.", "Champs vides", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show("Veuillez donner un rapport d'erreur OU nous dire ce que l'erreur à engendrée.", "Champs vides", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
                 else
@@ -227,7 +227,7 @@ namespace ClipBoardManager
                 }
                 else
                 {
-                    code_temp = 1;
+                    relance = 1;
                     return;
                 }
             }
@@ -246,12 +246,12 @@ namespace ClipBoardManager
                 this.Invoke(new Action(() => importance = comboBox1.Text));
                 // The combo is a DropDownList holding exactly these three items, and step 1
                 // requires a choice, so one branch matches. Otherwise the default priority stays.
-                if (importance == "Faible") { mess.Priority = MailPriority.Low; };
-                if (importance == "Modérée") { mess.Priority = MailPriority.Normal; };
-                if (importance == "Importante") { mess.Priority = MailPriority.High; };
+                if (importance == "Faible") { mess.Priority = MailPriority.Low; }
+                if (importance == "Modérée") { mess.Priority = MailPriority.Normal; }
+                if (importance == "Importante") { mess.Priority = MailPriority.High; }
 
                 string comment = "";
-                this.Invoke(new Action(() => comment = m.Text));
+                this.Invoke(new Action(() => comment = TBcommentaire.Text));
                 mess.Body = "Comment il a fait fait ? :" + Environment.NewLine + comment + Environment.NewLine + Environment.NewLine + "Ce que cela à provoquer : " + Environment.NewLine;
                 string rapport = "";
                 this.Invoke(new Action(() => rapport = textBox1.Text));
@@ -317,7 +317,7 @@ namespace ClipBoardManager
                 }
                 else
                 {
-                    code_temp = 1;
+                    relance = 1;
                 }
             }
         }
@@ -327,10 +327,10 @@ namespace ClipBoardManager
             // A value of 1 means DoWork failed and the user chose Retry. RunWorkerAsync throws
             // while the worker is busy, so the restart waits for this handler. The restart runs
             // the whole DoWork again, including the connection check.
-            if(code_temp == 1)
+            if(relance == 1)
             {
                 BWsend.RunWorkerAsync();
-                code_temp = 0;
+                relance = 0;
             }
         }
 
@@ -363,7 +363,7 @@ namespace ClipBoardManager
             this.pictureBox3 = new PictureBox();
             this.pictureBox2 = new PictureBox();
             this.infosyst = new CheckBox();
-            this.m = new TextBox();
+            this.TBcommentaire = new TextBox();
             this.Label9 = new Label();
             this.label1 = new Label();
             this.panel3 = new Panel();
@@ -546,7 +546,7 @@ namespace ClipBoardManager
             this.panel1.Controls.Add(this.PanelAlert);
             this.panel1.Controls.Add(this.pictureBox2);
             this.panel1.Controls.Add(this.infosyst);
-            this.panel1.Controls.Add(this.m);
+            this.panel1.Controls.Add(this.TBcommentaire);
             this.panel1.Controls.Add(this.Label9);
             this.panel1.Controls.Add(this.label1);
             this.panel1.Location = new Point(12, 71);
@@ -645,15 +645,15 @@ namespace ClipBoardManager
             this.infosyst.Text = "Inclure les informations complémentaires";
             this.infosyst.UseVisualStyleBackColor = true;
             // 
-            // m
+            // TBcommentaire
             // 
-            this.m.AcceptsReturn = true;
-            this.m.Location = new Point(111, 71);
-            this.m.Multiline = true;
-            this.m.Name = "m";
-            this.m.ScrollBars = ScrollBars.Vertical;
-            this.m.Size = new Size(362, 87);
-            this.m.TabIndex = 6;
+            this.TBcommentaire.AcceptsReturn = true;
+            this.TBcommentaire.Location = new Point(111, 71);
+            this.TBcommentaire.Multiline = true;
+            this.TBcommentaire.Name = "TBcommentaire";
+            this.TBcommentaire.ScrollBars = ScrollBars.Vertical;
+            this.TBcommentaire.Size = new Size(362, 87);
+            this.TBcommentaire.TabIndex = 6;
             // 
             // Label9
             // 

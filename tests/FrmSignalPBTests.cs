@@ -23,7 +23,7 @@ public class FrmSignalPBTests : IDisposable
         wizard.textBox2.Text = category;
         App.Get<ComboBox>(wizard, "comboBox1").SelectedItem = "Importante";
         wizard.ButtonMAJ.PerformClick();
-        wizard.m.Text = "J'ai cliqué sur Enregistrer";
+        wizard.TBcommentaire.Text = "J'ai cliqué sur Enregistrer";
         wizard.infosyst.Checked = details;
         wizard.ButtonMAJ.PerformClick();
         // What button2 loads once a report file is chosen.
@@ -100,7 +100,7 @@ public class FrmSignalPBTests : IDisposable
             shown.ButtonMAJ.PerformClick();
             Assert.Equal("Champs vide", refused());
             Assert.Equal("Étapes : 2/3 > Conditions de réalisations de l'erreur", shown.Label12.Text);
-            shown.m.Text = "comment";
+            shown.TBcommentaire.Text = "comment";
             shown.ButtonMAJ.PerformClick();
             Assert.Equal("Champs vides", refused());
             Assert.False(App.Get<Panel>(shown, "panelEnvoie").Visible);
