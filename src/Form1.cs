@@ -32,8 +32,8 @@ namespace ClipBoardManager
             Date = DateTime.Now.ToString();
             if (Clipboard.ContainsText() == true)
             {
-                Mot1 = Clipboard.GetText();
-                if (Mot1 == motstart)
+                MotActuel = Clipboard.GetText();
+                if (MotActuel == motstart)
                 {
                     return;
                 }
@@ -44,11 +44,10 @@ namespace ClipBoardManager
             {
                 IDataObject iData = Clipboard.GetDataObject();
                 string[] files = (string[])iData.GetData(DataFormats.FileDrop);
-                foreach (string files2 in files)
+                foreach (string path in files)
                 {
-                    string files3 = files2;
-                    Mot1 = files3;
-                    if (Mot1 == motstart)
+                    MotActuel = path;
+                    if (MotActuel == motstart)
                     {
                         return;
                     }
@@ -105,20 +104,19 @@ namespace ClipBoardManager
                         string get2 = get1.Replace(Environment.NewLine, string.Empty);
                         string s1 = "<img src=\"";
                         string s2 = "\"/>";
-                        String get3 = get2;
                         if (get2 == "")
                         {
                             continue;
                         }
-                        int start = get3.IndexOf(s1);
-                        int end = get3.IndexOf(s2);
+                        int start = get2.IndexOf(s1);
+                        int end = get2.IndexOf(s2);
                         if (start < 0 || end < start)
                         {
                             continue;
                         }
 
 
-                        string final = get3.Substring(start, end - start);
+                        string final = get2.Substring(start, end - start);
 
                         final = final.Replace("<img src=\"", "");
                         final = final.Replace("\"/>", "");
@@ -128,8 +126,8 @@ namespace ClipBoardManager
                             final = final.Substring(0, trimIndex);
                         }
 
-                        Mot1 = final;
-                        if (Mot1 == motstart)
+                        MotActuel = final;
+                        if (MotActuel == motstart)
                         {
                             return;
                         }
@@ -142,12 +140,12 @@ namespace ClipBoardManager
             }
             #endregion
 
-            if (Mot1 != Mot2)
+            if (MotActuel != MotPrecedent)
             {
                 show = true;
             }
 
-            if (Mot1 == "")
+            if (MotActuel == "")
             {
                 return;
             }
@@ -160,7 +158,7 @@ namespace ClipBoardManager
                     {
                         ListViewItem lvi = new ListViewItem();
                         lvi.Text = "Texte";
-                        lvi.SubItems.Add(Mot1);
+                        lvi.SubItems.Add(MotActuel);
                         if (listView1.Groups.Count > 0)
                         {
                             lvi.Group = listView1.Groups[listView1.Groups.Count - 1];
@@ -179,9 +177,9 @@ namespace ClipBoardManager
                     }
                     for (int i = 0; i < listView1.Items.Count; i++)
                     {
-                        if (Mot1 == listView1.Items[i].SubItems[1].Text & listView1.Items[i].ImageIndex == 0)
+                        if (MotActuel == listView1.Items[i].SubItems[1].Text & listView1.Items[i].ImageIndex == 0)
                         {
-                            if (Mot1 == listView1.Items[0].SubItems[1].Text)
+                            if (MotActuel == listView1.Items[0].SubItems[1].Text)
                             {
                                 show = false;
                             }
@@ -189,7 +187,7 @@ namespace ClipBoardManager
                             {
                                 notifyIcon1.BalloonTipIcon = ToolTipIcon.Warning;
                                 notifyIcon1.BalloonTipTitle = "Elément déjà copié";
-                                notifyIcon1.BalloonTipText = "L'élément que vous avez copié \"" + Mot1 + "\" est déjà dans votre liste.";
+                                notifyIcon1.BalloonTipText = "L'élément que vous avez copié \"" + MotActuel + "\" est déjà dans votre liste.";
                                 notifyIcon1.ShowBalloonTip(5000);
                                 VienDeColler = 0;
                                 show = false;
@@ -202,7 +200,7 @@ namespace ClipBoardManager
                             {
                                 ListViewItem lvi = new ListViewItem();
                                 lvi.Text = "Texte";
-                                lvi.SubItems.Add(Mot1);
+                                lvi.SubItems.Add(MotActuel);
 
                                 if (listView1.Groups.Count > 0)
                                 {
@@ -232,27 +230,26 @@ namespace ClipBoardManager
                     if (iData.GetDataPresent(DataFormats.FileDrop))
                     {
                         string[] files = (string[])iData.GetData(DataFormats.FileDrop);
-                        foreach (string files2 in files)
+                        foreach (string path in files)
                         {
-                            string files3 = files2;
-                            Mot1 = files3;
+                            MotActuel = path;
                             if (listView1.Items.Count == 0)
                             {
                                 ListViewItem lvi = new ListViewItem();
-                                if (File.Exists(files3))
+                                if (File.Exists(path))
                                 {
                                     lvi.Text = "Fichier";
                                     lvi.ImageIndex = 1;
                                 }
                                 else
                                 {
-                                    if (Directory.Exists(files3))
+                                    if (Directory.Exists(path))
                                     {
                                         lvi.Text = "Dossier";
                                         lvi.ImageIndex = 4;
                                     }
                                 }
-                                lvi.SubItems.Add(Mot1);
+                                lvi.SubItems.Add(MotActuel);
                                 if (listView1.Groups.Count > 0)
                                 {
                                     lvi.Group = listView1.Groups[listView1.Groups.Count - 1];
@@ -270,9 +267,9 @@ namespace ClipBoardManager
                             }
                             for (int i = 0; i < listView1.Items.Count; i++)
                             {
-                                if (Mot1 == listView1.Items[i].SubItems[1].Text & (listView1.Items[i].ImageIndex == 1 | listView1.Items[i].ImageIndex == 4))
+                                if (MotActuel == listView1.Items[i].SubItems[1].Text & (listView1.Items[i].ImageIndex == 1 | listView1.Items[i].ImageIndex == 4))
                                 {
-                                    if (Mot1 == listView1.Items[0].SubItems[1].Text)
+                                    if (MotActuel == listView1.Items[0].SubItems[1].Text)
                                     {
                                         show = false;
                                     }
@@ -280,7 +277,7 @@ namespace ClipBoardManager
                                     {
                                         notifyIcon1.BalloonTipIcon = ToolTipIcon.Warning;
                                         notifyIcon1.BalloonTipTitle = "Elément déjà copié";
-                                        notifyIcon1.BalloonTipText = "L'élément que vous avez copié \"" + Mot1 + "\" est déjà dans votre liste.";
+                                        notifyIcon1.BalloonTipText = "L'élément que vous avez copié \"" + MotActuel + "\" est déjà dans votre liste.";
                                         notifyIcon1.ShowBalloonTip(5000);
                                         VienDeColler = 0;
                                         show = false;
@@ -293,7 +290,7 @@ namespace ClipBoardManager
                                     if (i == listView1.Items.Count - 1)
                                     {
                                         ListViewItem lvi = new ListViewItem();
-                                        lvi.SubItems.Add(files3);
+                                        lvi.SubItems.Add(path);
                                         if (listView1.Groups.Count > 0)
                                         {
                                             lvi.Group = listView1.Groups[listView1.Groups.Count - 1];
@@ -304,14 +301,14 @@ namespace ClipBoardManager
                                             lvi.SubItems.Add("(aucun)");
                                         }
                                         lvi.SubItems.Add(Date);
-                                        if (File.Exists(files3))
+                                        if (File.Exists(path))
                                         {
                                             lvi.Text = "Fichier";
                                             lvi.ImageIndex = 1;
                                         }
                                         else
                                         {
-                                            if (Directory.Exists(files3))
+                                            if (Directory.Exists(path))
                                             {
                                                 lvi.Text = "Dossier";
                                                 lvi.ImageIndex = 4;
@@ -344,16 +341,15 @@ namespace ClipBoardManager
                             string get2 = get1.Replace(Environment.NewLine, string.Empty);
                             string s1 = "<img src=\"";
                             string s2 = "\"/>";
-                            String get3 = get2;
                             if (get2 == "")
                             {
                                 continue;
                             }
-                            int start = get3.IndexOf(s1);
-                            int end = get3.IndexOf(s2);
+                            int start = get2.IndexOf(s1);
+                            int end = get2.IndexOf(s2);
 
 
-                            string final = get3.Substring(start, end - start);
+                            string final = get2.Substring(start, end - start);
 
                             final = final.Replace("<img src=\"", "");
                             final = final.Replace("\"/>", "");
@@ -367,7 +363,7 @@ namespace ClipBoardManager
                                 ListViewItem lvi = new ListViewItem();
                                 lvi.Text = "Image";
                                 lvi.ImageIndex = 2;
-                                lvi.SubItems.Add(Mot1);
+                                lvi.SubItems.Add(MotActuel);
                                 if (listView1.Groups.Count > 0)
                                 {
                                     lvi.Group = listView1.Groups[listView1.Groups.Count - 1];
@@ -385,9 +381,9 @@ namespace ClipBoardManager
                             }
                             for (int i = 0; i < listView1.Items.Count; i++)
                             {
-                                if (Mot1 == listView1.Items[i].SubItems[1].Text)
+                                if (MotActuel == listView1.Items[i].SubItems[1].Text)
                                 {
-                                    if (Mot1 == listView1.Items[0].SubItems[1].Text)
+                                    if (MotActuel == listView1.Items[0].SubItems[1].Text)
                                     {
                                         show = false;
                                     }
@@ -395,7 +391,7 @@ namespace ClipBoardManager
                                     {
                                         notifyIcon1.BalloonTipIcon = ToolTipIcon.Warning;
                                         notifyIcon1.BalloonTipTitle = "Elément déjà copié";
-                                        notifyIcon1.BalloonTipText = "L'élément que vous avez copié \"" + Mot1 + "\" est déjà dans votre liste.";
+                                        notifyIcon1.BalloonTipText = "L'élément que vous avez copié \"" + MotActuel + "\" est déjà dans votre liste.";
                                         notifyIcon1.ShowBalloonTip(5000);
                                         VienDeColler = 0;
                                         show = false;
@@ -472,7 +468,7 @@ namespace ClipBoardManager
                 #region Copie2
                 if (Clipboard.ContainsText() == true)
                 {
-                    Mot2 = Clipboard.GetText();
+                    MotPrecedent = Clipboard.GetText();
 
                 }
 
@@ -480,10 +476,9 @@ namespace ClipBoardManager
                 {
                     IDataObject iData = Clipboard.GetDataObject();
                     string[] files = (string[])iData.GetData(DataFormats.FileDrop);
-                    foreach (string files2 in files)
+                    foreach (string path in files)
                     {
-                        string files3 = files2;
-                        Mot2 = files3;
+                        MotPrecedent = path;
                     }
                 }
 
@@ -502,16 +497,15 @@ namespace ClipBoardManager
                             string get2 = get1.Replace(Environment.NewLine, string.Empty);
                             string s1 = "<img src=\"";
                             string s2 = "\"/>";
-                            String get3 = get2;
                             if (get2 == "")
                             {
                                 continue;
                             }
-                            int start = get3.IndexOf(s1);
-                            int end = get3.IndexOf(s2);
+                            int start = get2.IndexOf(s1);
+                            int end = get2.IndexOf(s2);
 
 
-                            string final = get3.Substring(start, end - start);
+                            string final = get2.Substring(start, end - start);
 
                             final = final.Replace("<img src=\"", "");
                             final = final.Replace("\"/>", "");
@@ -520,7 +514,7 @@ namespace ClipBoardManager
                                 int trimIndex = final.IndexOf("\" ");
                                 final = final.Substring(0, trimIndex);
                             }
-                            Mot2 = final;
+                            MotPrecedent = final;
                         }
                     }
                     catch (Exception)
@@ -719,10 +713,9 @@ namespace ClipBoardManager
             {
                 IDataObject iData = Clipboard.GetDataObject();
                 string[] files = (string[])iData.GetData(DataFormats.FileDrop);
-                foreach (string files2 in files)
+                foreach (string path in files)
                 {
-                    string files3 = files2;
-                    motstart = files3;
+                    motstart = path;
                     return;
                 }
             }
@@ -746,20 +739,19 @@ namespace ClipBoardManager
                         string get2 = get1.Replace(Environment.NewLine, string.Empty);
                         string s1 = "<img src=\"";
                         string s2 = "\"/>";
-                        String get3 = get2;
                         if (get2 == "")
                         {
                             continue;
                         }
-                        int start = get3.IndexOf(s1);
-                        int end = get3.IndexOf(s2);
+                        int start = get2.IndexOf(s1);
+                        int end = get2.IndexOf(s2);
                         if (start < 0 || end < start)
                         {
                             continue;
                         }
 
 
-                        string final = get3.Substring(start, end - start);
+                        string final = get2.Substring(start, end - start);
 
                         final = final.Replace("<img src=\"", "");
                         final = final.Replace("\"/>", "");
@@ -781,8 +773,8 @@ namespace ClipBoardManager
             #endregion
         }
 
-        private string Mot1 = "";
-        private string Mot2 = "";
+        private string MotActuel = "";
+        private string MotPrecedent = "";
 
 
         private string Date = "";
