@@ -23,7 +23,6 @@ namespace ClipBoardManager
         string mode = "";
         Form formPara = new FrmPara();
 
-        AesCryptoServiceProvider crypto;
 
         Font fontUse;
 
@@ -565,7 +564,7 @@ namespace ClipBoardManager
             if (ClassDonnees.OuvertureAUTO == true)
             {
                 
-                #region MyRegion
+                #region OuvertureAuto
                 try
                 {
                     
@@ -573,20 +572,19 @@ namespace ClipBoardManager
                     listView1.Items.Clear();
                     ClassDonnees.TEMPchemin = ClassDonnees.Chemin;
                     StreamReader open = new StreamReader(ClassDonnees.Chemin);
-                    String contain2 = open.ReadLine();
+                    String encrypted = open.ReadLine();
                     open.Close();
-                    String contain3 = "";
+                    String decrypted = "";
                     do
                     {
-                        contain3 = contain2;
-                        contain3 = Decrypted(Convert.ToString(contain3));
-                        if (contain3 == "[STOP] Opération annulée !")
+                        decrypted = Decrypt(encrypted);
+                        if (decrypted == "[STOP] Opération annulée !")
                         {
                             ClassDonnees.LastTentative = "";
                             timer1.Start();
                             goto Surveillance;
                         }
-                        if(contain3 == "[ERREUR] Erreur fatale")
+                        if(decrypted == "[ERREUR] Erreur fatale")
                         {
                             ClassDonnees.LastTentative = "";
                             FrmNotifErr frmerr = new FrmNotifErr();
@@ -600,12 +598,12 @@ namespace ClipBoardManager
                         }
 
                     }
-                    while (contain3 == "[ERREUR] Code incorrect.");
+                    while (decrypted == "[ERREUR] Code incorrect.");
                     string delgrpe = "(*Grp*)";
                     string delms1 = "(*1*)";
                     string delms2 = "(*2*)";
                     //Eclate la chaîne suivant delgrpe dans un tableau de string "Words"
-                    string[] Words = contain3.ToString().Split(new string[] { delgrpe }, StringSplitOptions.None);
+                    string[] Words = decrypted.Split(new string[] { delgrpe }, StringSplitOptions.None);
                     //Boucler pour display la chaîne éclatée lors du chargement.
                     listView1.Items.Clear();
                     listView1.Groups.Clear();
@@ -620,7 +618,7 @@ namespace ClipBoardManager
                         }
                         else
                         {
-                            len += str.Length + 7;
+                            len += str.Length + delgrpe.Length;
                             listView1.Groups.Add(str, str);
                             CBgrpe.Items.Add(str);
                         }
@@ -633,7 +631,7 @@ namespace ClipBoardManager
                         CBgrpeR.Items.Add(listView1.Groups[z].Header);
                     }
                     CBgrpeR.Items.Add("(aucun)");
-                    string[] Words1 = contain3.ToString().Remove(0, len).Split(new string[] { delms1 }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] Words1 = decrypted.Remove(0, len).Split(new string[] { delms1 }, StringSplitOptions.RemoveEmptyEntries);
                     foreach (String str in Words1)
                     {
                         if (str.Contains(delms2))
@@ -701,7 +699,7 @@ namespace ClipBoardManager
             }
             Surveillance:
             show = false;
-            #region MyRegion
+            #region MotStart
             Date = DateTime.Now.ToString();
             if (Clipboard.ContainsText() == true)
             {
@@ -883,16 +881,15 @@ namespace ClipBoardManager
             listView1.Sort();
             try
             {
-                string Delimiter = "(*Grp*)";
+                string delgrpe = "(*Grp*)";
                 string delms1 = "(*1*)";
                 string delms2 = "(*2*)";
                 StringBuilder sb = new StringBuilder();
-                int limit = listView1.Items.Count;
                 
                 
                 for (int i = 0; i < listView1.Groups.Count; i++)
                 {
-                    sb.Append(listView1.Groups[i].Header + Delimiter);
+                    sb.Append(listView1.Groups[i].Header + delgrpe);
                 }
                 foreach (ListViewItem item in listView1.Items)
                 {
@@ -911,9 +908,9 @@ namespace ClipBoardManager
                     }
                     sb.Append(delms1);
                 }
-                string decrypted = Encrypt(sb.ToString());
+                string encrypted = Encrypt(sb.ToString());
                 StreamWriter write = new StreamWriter(ClassDonnees.Chemin);
-                write.Write(decrypted);
+                write.Write(encrypted);
                 write.Close();
             }
             catch (Exception ex2)
@@ -950,20 +947,19 @@ namespace ClipBoardManager
 
                 ClassDonnees.TEMPchemin = openFileDialog1.FileName;
                 StreamReader open = new StreamReader(openFileDialog1.FileName);
-                String contain2 = open.ReadLine();
+                String encrypted = open.ReadLine();
                 open.Close();
-                String contain3 = "";
+                String decrypted = "";
                 do
                 {
-                    contain3 = contain2;
-                    contain3 = Decrypted(Convert.ToString(contain3));
-                    if (contain3 == "[STOP] Opération annulée !")
+                    decrypted = Decrypt(encrypted);
+                    if (decrypted == "[STOP] Opération annulée !")
                     {
                         ClassDonnees.LastTentative = "";
                         timer1.Start();
                         return;
                     }
-                    if (contain3 == "[ERREUR] Erreur fatale")
+                    if (decrypted == "[ERREUR] Erreur fatale")
                     {
                         ClassDonnees.LastTentative = "";
                         FrmNotifErr frmerr = new FrmNotifErr();
@@ -977,12 +973,12 @@ namespace ClipBoardManager
                     }
 
                 }
-                while (contain3 == "[ERREUR] Code incorrect.");
+                while (decrypted == "[ERREUR] Code incorrect.");
                 string delgrpe = "(*Grp*)";
                 string delms1 = "(*1*)";
                 string delms2 = "(*2*)";
                 //Eclate la chaîne suivant delgrpe dans un tableau de string "Words"
-                string[] Words = contain3.ToString().Split(new string[] { delgrpe }, StringSplitOptions.None);
+                string[] Words = decrypted.Split(new string[] { delgrpe }, StringSplitOptions.None);
                 //Boucler pour display la chaîne éclatée lors du chargement.
                 listView1.Items.Clear();
                 listView1.Groups.Clear();
@@ -997,7 +993,7 @@ namespace ClipBoardManager
                     }
                     else
                     {
-                        len += str.Length + 7;
+                        len += str.Length + delgrpe.Length;
                         listView1.Groups.Add(str, str);
                         CBgrpe.Items.Add(str);
                     }
@@ -1010,7 +1006,7 @@ namespace ClipBoardManager
                     CBgrpeR.Items.Add(listView1.Groups[z].Header);
                 }
                 CBgrpeR.Items.Add("(aucun)");
-                string[] Words1 = contain3.ToString().Remove(0, len).Split(new string[] { delms1 }, StringSplitOptions.RemoveEmptyEntries);
+                string[] Words1 = decrypted.Remove(0, len).Split(new string[] { delms1 }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (String str in Words1)
                 {
                     if (str.Contains(delms2))
@@ -1085,36 +1081,36 @@ namespace ClipBoardManager
             crypto.BlockSize = 128;
             crypto.KeySize = 256;
 
-            string MotDePasse = "";
+            string MotDePasseIV = "";
             if (ClassDonnees.MotDePasse.Length < 16)
             {
-                MotDePasse = ClassDonnees.MotDePasse;
+                MotDePasseIV = ClassDonnees.MotDePasse;
                 do
                 {
-                    MotDePasse = MotDePasse + "=";
+                    MotDePasseIV = MotDePasseIV + "=";
 
-                } while (MotDePasse.Length < 16);
+                } while (MotDePasseIV.Length < 16);
             }
             else
             {
-                MotDePasse = ClassDonnees.MotDePasse.Substring(0, 16);
+                MotDePasseIV = ClassDonnees.MotDePasse.Substring(0, 16);
             }
-            string MotDePasse2 = "";
+            string MotDePasseCle = "";
             if (ClassDonnees.MotDePasse.Length < 32)
             {
-                MotDePasse2 = ClassDonnees.MotDePasse;
+                MotDePasseCle = ClassDonnees.MotDePasse;
                 do
                 {
-                    MotDePasse2 = MotDePasse2 + "=";
+                    MotDePasseCle = MotDePasseCle + "=";
 
-                } while (MotDePasse2.Length < 32);
+                } while (MotDePasseCle.Length < 32);
             }
             else
             {
-                MotDePasse2 = ClassDonnees.MotDePasse.Substring(0, 32);
+                MotDePasseCle = ClassDonnees.MotDePasse.Substring(0, 32);
             }
-            crypto.IV = System.Text.Encoding.UTF8.GetBytes(MotDePasse);
-            crypto.Key = Encoding.UTF8.GetBytes(MotDePasse2);
+            crypto.IV = System.Text.Encoding.UTF8.GetBytes(MotDePasseIV);
+            crypto.Key = Encoding.UTF8.GetBytes(MotDePasseCle);
             crypto.Padding = PaddingMode.PKCS7;
             crypto.Mode = CipherMode.CBC;
 
@@ -1124,46 +1120,46 @@ namespace ClipBoardManager
             return Convert.ToBase64String(encrypted);
         }
 
-        public static string Decrypted(string encrypted)
+        public static string Decrypt(string encrypted)
         {
             byte[] b = Convert.FromBase64String(encrypted);
             AesCryptoServiceProvider crypto = new AesCryptoServiceProvider();
             crypto.BlockSize = 128;
             crypto.KeySize = 256;
-            string DeC;
+            string decrypted;
             try
             {
-                string MotDePasse = "";
+                string MotDePasseIV = "";
                 if (ClassDonnees.MotDePasse.Length < 16)
                 {
-                    MotDePasse = ClassDonnees.MotDePasse;
+                    MotDePasseIV = ClassDonnees.MotDePasse;
                     do
                     {
-                        MotDePasse = MotDePasse + "=";
+                        MotDePasseIV = MotDePasseIV + "=";
 
-                    } while (MotDePasse.Length < 16);
+                    } while (MotDePasseIV.Length < 16);
                 }
                 else
                 {
-                    MotDePasse = ClassDonnees.MotDePasse.Substring(0, 16);
+                    MotDePasseIV = ClassDonnees.MotDePasse.Substring(0, 16);
                 }
 
-                string MotDePasse2 = "";
+                string MotDePasseCle = "";
                 if (ClassDonnees.MotDePasse.Length < 32)
                 {
-                    MotDePasse2 = ClassDonnees.MotDePasse;
+                    MotDePasseCle = ClassDonnees.MotDePasse;
                     do
                     {
-                        MotDePasse2 = MotDePasse2 + "=";
+                        MotDePasseCle = MotDePasseCle + "=";
 
-                    } while (MotDePasse2.Length < 32);
+                    } while (MotDePasseCle.Length < 32);
                 }
                 else
                 {
-                    MotDePasse2 = ClassDonnees.MotDePasse.Substring(0, 32);
+                    MotDePasseCle = ClassDonnees.MotDePasse.Substring(0, 32);
                 }
-                crypto.IV = System.Text.Encoding.UTF8.GetBytes(MotDePasse);
-                crypto.Key = Encoding.UTF8.GetBytes(MotDePasse2);
+                crypto.IV = System.Text.Encoding.UTF8.GetBytes(MotDePasseIV);
+                crypto.Key = Encoding.UTF8.GetBytes(MotDePasseCle);
                 crypto.Padding = PaddingMode.PKCS7;
                 crypto.Mode = CipherMode.CBC;
                 ICryptoTransform transform = crypto.CreateDecryptor(crypto.Key, crypto.IV);
@@ -1171,7 +1167,7 @@ namespace ClipBoardManager
                 byte[] selfdecrypted = transform.TransformFinalBlock(b, 0, b.Length);
                 transform.Dispose();
                 ClassDonnees.LastTentative = "";
-                DeC = Encoding.UTF8.GetString(selfdecrypted);
+                decrypted = Encoding.UTF8.GetString(selfdecrypted);
             }
             catch
             {
@@ -1182,63 +1178,63 @@ namespace ClipBoardManager
                 }
                 else
                 {
-                    DeC = ("[STOP] " + "Opération annulée !");
-                    return DeC;
+                    decrypted = ("[STOP] " + "Opération annulée !");
+                    return decrypted;
                 }
                 try
                 {
-                    string MotDePasse = "";
+                    string MotDePasseIV = "";
                     if (ClassDonnees.TEMPmdp.Length < 16)
                     {
-                        MotDePasse = ClassDonnees.TEMPmdp;
+                        MotDePasseIV = ClassDonnees.TEMPmdp;
                         do
                         {
-                            MotDePasse = MotDePasse + "=";
+                            MotDePasseIV = MotDePasseIV + "=";
 
-                        } while (MotDePasse.Length < 16);
+                        } while (MotDePasseIV.Length < 16);
                     }
                     else
                     {
-                        MotDePasse = ClassDonnees.TEMPmdp.Substring(0, 16);
+                        MotDePasseIV = ClassDonnees.TEMPmdp.Substring(0, 16);
                     }
 
-                    string MotDePasse2 = "";
+                    string MotDePasseCle = "";
                     if (ClassDonnees.TEMPmdp.Length < 32)
                     {
-                        MotDePasse2 = ClassDonnees.TEMPmdp;
+                        MotDePasseCle = ClassDonnees.TEMPmdp;
                         do
                         {
-                            MotDePasse2 = MotDePasse2 + "=";
+                            MotDePasseCle = MotDePasseCle + "=";
 
-                        } while (MotDePasse2.Length < 32);
+                        } while (MotDePasseCle.Length < 32);
                     }
                     else
                     {
-                        MotDePasse2 = ClassDonnees.TEMPmdp.Substring(0, 32);
+                        MotDePasseCle = ClassDonnees.TEMPmdp.Substring(0, 32);
                     }
-                    crypto.IV = System.Text.Encoding.UTF8.GetBytes(MotDePasse);
-                    crypto.Key = Encoding.UTF8.GetBytes(MotDePasse2);
+                    crypto.IV = System.Text.Encoding.UTF8.GetBytes(MotDePasseIV);
+                    crypto.Key = Encoding.UTF8.GetBytes(MotDePasseCle);
                     crypto.Padding = PaddingMode.PKCS7;
                     crypto.Mode = CipherMode.CBC;
                     ICryptoTransform transform = crypto.CreateDecryptor(crypto.Key, crypto.IV);
                     byte[] selfdecrypted = transform.TransformFinalBlock(b, 0, b.Length);
                     transform.Dispose();
                     ClassDonnees.LastTentative = "";
-                    DeC = System.Text.Encoding.UTF8.GetString(selfdecrypted);
+                    decrypted = System.Text.Encoding.UTF8.GetString(selfdecrypted);
                 }
                 catch (Exception te)
                 {
                     if(te.HResult == -2146233296)
                     {
                         ClassDonnees.LastTentative = "Echec";
-                        DeC = ("[ERREUR] " + "Code incorrect.");
-                        return DeC;
+                        decrypted = ("[ERREUR] " + "Code incorrect.");
+                        return decrypted;
                     }
-                    DeC = ("[ERREUR] " + "Erreur fatale");
+                    decrypted = ("[ERREUR] " + "Erreur fatale");
                 }
                 
             }
-            return DeC;
+            return decrypted;
         }
 
         System.Windows.Forms.ColumnHeader SortingColumn = null;
@@ -1404,15 +1400,14 @@ namespace ClipBoardManager
 
                 try
                 {
-                    string Delimiter = "(*Grp*)";
+                    string delgrpe = "(*Grp*)";
                     string delms1 = "(*1*)";
                     string delms2 = "(*2*)";
                     StringBuilder sb = new StringBuilder();
-                    int limit = listView1.Items.Count;
 
                     for (int i = 0; i < listView1.Groups.Count; i++)
                     {
-                        sb.Append(listView1.Groups[i].Header + Delimiter);
+                        sb.Append(listView1.Groups[i].Header + delgrpe);
                     }
                     foreach (ListViewItem item in listView1.Items)
                     {
@@ -1431,9 +1426,9 @@ namespace ClipBoardManager
                         }
                         sb.Append(delms1);
                     }
-                    string decrypted = Encrypt(sb.ToString());
+                    string encrypted = Encrypt(sb.ToString());
                     StreamWriter write = new StreamWriter(saveFileDialog1.FileName);
-                    write.Write(decrypted);
+                    write.Write(encrypted);
                     write.Close();
                 }
                 catch (Exception ex2)
