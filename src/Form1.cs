@@ -1479,13 +1479,12 @@ namespace ClipBoardManager
                 MessageBox.Show("Aucun groupe n'a été créé", "Retirer un groupe", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            string tempwrite = "";
+            string groupes = "";
             for (int i = 0; i < listView1.Groups.Count; i++)
             {
-                tempwrite += listView1.Groups[i].Header + "|";
+                groupes += listView1.Groups[i].Header + "|";
             }
-            string tempwrite2 = tempwrite.Remove(tempwrite.Length - 1);
-            ClassDonnees.TEMPGrpeTXTlist = tempwrite2;
+            ClassDonnees.TEMPGrpeTXTlist = groupes.Remove(groupes.Length - 1);
             FrmDelGrpe frm = new FrmDelGrpe();
             if (frm.ShowDialog() != DialogResult.OK)
             {
