@@ -25,7 +25,7 @@ namespace ClipBoardManager
 
         private void FrmMDP_Load(object sender, EventArgs e)
         {
-            // Decrypted sets "Echec" after a wrong password, before its caller asks again.
+            // Decrypt sets "Echec" after a wrong password, before its caller asks again.
             labelEchec.Visible = ClassDonnees.LastTentative == "Echec";
         }
 
